@@ -18,8 +18,6 @@ namespace BridaRex.LeMat_Revolver
         /// </summary>
         private static readonly string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
-        public LeMat_RevolverPlugin() : base() { }
-
         private void Awake()
         {
             this.LoadAssets();
